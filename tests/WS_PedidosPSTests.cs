@@ -51,10 +51,16 @@ public class WS_PedidosPSTests : IClassFixture<PedidosFixture>
         return JToken.Parse(respuesta);
     }
 
+    /// <summary>An order of two of article A and the given line.</summary>
+    string GeneraPedido(string transaccion, int cliente, string articulo, int cantidad)
+    {
+        return servicio.GeneraPedido(new JObject { ["NUM_CTE"] = cliente, ["NUM_TRANSAC"] = transaccion, ["CVE_REP"] = datos.Clave,
+            ["ARTICULOS"] = new JArray(new JObject { ["CVE_ART"] = datos.Clave + "A", ["CANT"] = 2 }, new JObject { ["CVE_ART"] = articulo, ["CANT"] = cantidad }) }.ToString());
+    }
+
     int NuevoPedido(string transaccion)
     {
-        return (int)Json(servicio.GeneraPedido(new JObject { ["NUM_CTE"] = datos.Cliente, ["NUM_TRANSAC"] = transaccion, ["CVE_REP"] = datos.Clave,
-            ["ARTICULOS"] = new JArray(new JObject { ["CVE_ART"] = datos.Clave + "A", ["CANT"] = 2 }, new JObject { ["CVE_ART"] = datos.Clave + "B", ["CANT"] = 3 }) }.ToString()))["FOL_PED"];
+        return (int)Json(GeneraPedido(transaccion, datos.Cliente, datos.Clave + "B", 3))["FOL_PED"];
     }
 
     static void EsError(string respuesta, string mensaje)
@@ -87,8 +93,7 @@ public class WS_PedidosPSTests : IClassFixture<PedidosFixture>
     [Fact]
     public void GeneraPedidoCobraCadaLineaAlPrecioDeSuArticulo()
     {
-        var pedido = Json(servicio.GeneraPedido(new JObject { ["NUM_CTE"] = datos.Cliente, ["NUM_TRANSAC"] = datos.Clave + "G",
-            ["ARTICULOS"] = new JArray(new JObject { ["CVE_ART"] = datos.Clave + "A", ["CANT"] = 2 }, new JObject { ["CVE_ART"] = datos.Clave + "B", ["CANT"] = 3 }) }.ToString()));
+        var pedido = Json(GeneraPedido(datos.Clave + "G", datos.Cliente, datos.Clave + "B", 3));
         Assert.Equal(27.5m, (decimal)pedido["IMPORTE"]);
         Assert.True((int)pedido["FOL_PED"] > 0);
     }
@@ -135,7 +140,7 @@ public class WS_PedidosPSTests : IClassFixture<PedidosFixture>
     public void ActualizaEstatus()
     {
         int folio = NuevoPedido(datos.Clave + "E");
-        Json(servicio.ActualizaEstatus(new JObject { ["FOL_PED"] = folio, ["ESTATUS"] = "EN RUTA" }.ToString()));
+        servicio.ActualizaEstatus(new JObject { ["FOL_PED"] = folio, ["ESTATUS"] = "EN RUTA" }.ToString());
         Assert.Equal("EN RUTA", (string)Json(servicio.BuscaTransaccion(new JObject { ["NUM_TRANSAC"] = datos.Clave + "E" }.ToString()))["ESTATUS"]);
     }
 
@@ -157,11 +162,9 @@ public class WS_PedidosPSTests : IClassFixture<PedidosFixture>
     [Fact]
     public void GeneraPedidoRechazaLoQueNoExisteOSinCantidadYNoGuardaNada()
     {
-        string Pedido(int cliente, string articulo, int cantidad) => servicio.GeneraPedido(new JObject { ["NUM_CTE"] = cliente, ["NUM_TRANSAC"] = datos.Clave + "M",
-            ["ARTICULOS"] = new JArray(new JObject { ["CVE_ART"] = datos.Clave + "A", ["CANT"] = 1 }, new JObject { ["CVE_ART"] = articulo, ["CANT"] = cantidad }) }.ToString());
-        EsError(Pedido(datos.Cliente, "NO-EXISTE", 1), "No existe el artículo NO-EXISTE");
-        EsError(Pedido(datos.Cliente, datos.Clave + "B", 0), "mayor que cero");
-        EsError(Pedido(-1, datos.Clave + "B", 1), "No existe el cliente");
+        EsError(GeneraPedido(datos.Clave + "M", datos.Cliente, "NO-EXISTE", 1), "No existe el artículo NO-EXISTE");
+        EsError(GeneraPedido(datos.Clave + "M", datos.Cliente, datos.Clave + "B", 0), "mayor que cero");
+        EsError(GeneraPedido(datos.Clave + "M", -1, datos.Clave + "B", 1), "No existe el cliente");
         EsError(servicio.GeneraPedido(new JObject { ["NUM_CTE"] = datos.Cliente, ["NUM_TRANSAC"] = datos.Clave + "M", ["ARTICULOS"] = new JArray() }.ToString()), "no tiene artículos");
         EsError(servicio.GeneraPedido(new JObject { ["NUM_CTE"] = datos.Cliente }.ToString()), "Falta el campo NUM_TRANSAC");
         EsError(servicio.BuscaTransaccion(new JObject { ["NUM_TRANSAC"] = datos.Clave + "M" }.ToString()), "No existe la transacción");
