@@ -10,5 +10,5 @@ runuser -u postgres -- psql -tAc "SELECT 1 FROM pg_roles WHERE rolname = 'pedido
     runuser -u postgres -- psql -c "CREATE ROLE pedidos LOGIN PASSWORD 'pedidos'"
 runuser -u postgres -- psql -tAc "SELECT 1 FROM pg_database WHERE datname = 'pedidos'" | grep -q 1 ||
     runuser -u postgres -- createdb -O pedidos pedidos
-PGPASSWORD=pedidos psql -q -h 127.0.0.1 -U pedidos -d pedidos -f 002_part/pedidos.sql
+PGPASSWORD=pedidos psql -q -h 127.0.0.1 -U pedidos -d pedidos -f WS_PedidosPS/pedidos.sql
 dotnet test tests
